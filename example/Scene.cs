@@ -13,7 +13,7 @@ public class Scene
     {
         var total = Place<Total>();
         var counters = new Counter[3];
-        for (int i = 0; i < 3; i++)
+        for (int i = 0; i < counters.Length; i++)
         {
             Set(counters[i] = Place<Counter>(), "total", total);
         }
